@@ -2,12 +2,8 @@ using System;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
 using Microsoft.Win32.SafeHandles;
-using Unity.VisualScripting.FullSerializer;
 using UnityEngine;
 using UnityEngine.Scripting;
-using UnityEngine.SceneManagement;
-using UnityEngine.Serialization;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
 namespace Unity.VisualScripting.Generated.Aot

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// references it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method carries its own [Preserve] so it is kept even though nothing references it

@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.Scripting;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
 
 
 namespace Unity.VisualScripting.Generated.Aot
