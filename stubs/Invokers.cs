@@ -11,7 +11,7 @@ namespace Unity.VisualScripting
             this.methodInfo = methodInfo;
         }
 
-        protected readonly MethodInfo methodInfo;
+        private readonly MethodInfo methodInfo;
 
         public object Invoke(object target)
         {
