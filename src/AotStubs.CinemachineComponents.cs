@@ -24,13 +24,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Building this generic invoker with exactly these type arguments makes the AOT
 			// compiler emit code for StaticFunctionInvoker<Object, Object, bool>. The null
 			// argument does not affect that, because only the compiled instantiation is needed.
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
 			// A null target plus both operands, so the two-operand invocation path is compiled for
 			// this instantiation.
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null, arg0, arg1 );
 			// A target-only call, so this form of Invoke is referenced as well. Dropping either
 			// call can leave that path without AOT code in a stripped build.
-			staticOperatorEquality.Invoke( null );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -47,10 +47,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool result = arg0 != arg1;
 			
 			// Inequality has the same Object, Object, bool signature as equality, so it shares
-			// that invoker instantiation whatever the variable is called.
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			// that invoker instantiation.
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -71,11 +71,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			
 			// One type argument fewer than the equality stubs, matching a single Object operand
 			// and a bool result.
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
 			// Passes the one operand. With the target-only call below, both invocation forms of
 			// the one-operand invoker are referenced.
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -90,9 +90,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -107,9 +107,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -142,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -177,9 +177,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -194,9 +194,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -211,9 +211,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -229,9 +229,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -246,9 +246,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -263,9 +263,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -298,9 +298,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -315,9 +315,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 		
 		/// <summary>
@@ -385,9 +385,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 		
 		/// <summary>
@@ -437,9 +437,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -454,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -523,9 +523,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -541,9 +541,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -558,9 +558,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -593,9 +593,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -610,9 +610,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -645,9 +645,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -662,9 +662,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -679,9 +679,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -697,9 +697,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -714,9 +714,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -731,9 +731,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -749,9 +749,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -766,9 +766,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -783,9 +783,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -801,9 +801,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -818,9 +818,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -835,9 +835,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -853,9 +853,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -870,9 +870,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -887,9 +887,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 		
 		/// <summary>
@@ -905,9 +905,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -922,9 +922,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -939,9 +939,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 		
 		/// <summary>
@@ -957,9 +957,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -974,9 +974,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality check
 			bool result = arg0 == arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -991,9 +991,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality check
 			bool result = arg0 != arg1;
 			
-			StaticFunctionInvoker<Object, Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0, arg1 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>( null );
+			invoker.Invoke( null, arg0, arg1 );
+			invoker.Invoke( null );
 		}
 
 		/// <summary>
@@ -1010,9 +1010,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 			}
 			
-			StaticFunctionInvoker<Object, bool> staticOperatorEquality = new StaticFunctionInvoker<Object, bool>( null );
-			staticOperatorEquality.Invoke( null, arg0 );
-			staticOperatorEquality.Invoke( null );
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>( null );
+			invoker.Invoke( null, arg0 );
+			invoker.Invoke( null );
 		}
 	}
 }
