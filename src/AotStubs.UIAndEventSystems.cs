@@ -27,14 +27,14 @@ namespace Unity.VisualScripting.Generated.Aot
 	    // The generic arguments must match the operator's signature exactly, two Object operands
 	    // and a bool result, so that the ahead-of-time compiler emits this exact closed generic
 	    // invoker type for visual scripts to use at runtime.
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 		// Invoking with the full argument list references the typed invoke path, so its generic
 		// instantiation is compiled as well as the constructor.
-		rfunnull0.Invoke(null, a, b);
+		invoker.Invoke(null, a, b);
 		// The parameter-array overload is referenced separately because visual scripts may
 		// dispatch through it, and an overload that is never referenced in compiled code would not
 		// be generated.
-		rfunnull0.Invoke(null);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -49,9 +49,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 	    // The invoker type is the same one used for equality. Referencing it again keeps this stub
 	    // self-contained if the equality stub is removed.
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		/// <summary>
@@ -71,10 +71,10 @@ namespace Unity.VisualScripting.Generated.Aot
 	    // This is the one-operand form of the invoker, matching the conversion's single Object
 	    // parameter. A mismatched argument list would instantiate a different generic type and
 	    // leave this one uncompiled.
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
 		// The argument count here must stay at one to match the type arguments above.
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -85,9 +85,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -110,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -123,9 +123,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -136,9 +136,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -148,9 +148,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -161,9 +161,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -174,9 +174,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -199,9 +199,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -212,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -224,9 +224,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -237,9 +237,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -262,9 +262,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -275,9 +275,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -288,9 +288,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -326,9 +326,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -338,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -351,9 +351,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -376,9 +376,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -414,9 +414,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -427,9 +427,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -440,9 +440,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		/// <summary>
@@ -456,9 +456,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -469,9 +469,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -482,9 +482,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -507,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -520,9 +520,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -532,9 +532,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -545,9 +545,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -558,9 +558,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -583,9 +583,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -621,9 +621,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -634,9 +634,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -646,9 +646,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -659,9 +659,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -672,9 +672,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -684,9 +684,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -697,9 +697,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -710,9 +710,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -722,9 +722,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -735,9 +735,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a==b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -748,9 +748,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=a!=b;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-		rfunnull0.Invoke(null, a, b);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+		invoker.Invoke(null, a, b);
+		invoker.Invoke(null);
 
 		}
 		/// <summary>
@@ -765,9 +765,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_=(bool)a;
 
 
-	    var rfunnull0 = new StaticFunctionInvoker<Object, bool>(null);
-		rfunnull0.Invoke(null, a);
-		rfunnull0.Invoke(null);
+	    var invoker = new StaticFunctionInvoker<Object, bool>(null);
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 
 		}
 	}
