@@ -37,13 +37,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // and a bool result. Each closed generic type needs its own code ahead of time on
             // these platforms, so an invoker closed over other types would not cover this
             // operator.
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             // This call names the Invoke shape with the full argument list, which keeps it for
             // this closed type.
-            c1.Invoke(null, Left, Right);
+            invoker.Invoke(null, Left, Right);
             // This call uses the single-argument shape, so that Invoke entry on the same closed
             // type is also kept.
-            c1.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -63,9 +63,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same closed invoker type as in the equality stub. Building it again
             // keeps each stub self-contained, so deleting one method leaves the other's references
             // intact.
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -83,18 +83,18 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
 		    // Declared as UnityEngine.Object because the bool conversion is defined there and
 		    // inherited by every component.
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
+		    UnityEngine.Object value = default(UnityEngine.Object);
             // The conversion yields false for null and for a destroyed object, and true otherwise.
-            // With the null operand here the value would be false.
-            o = (bool)Cast;
+            // With the null operand here the result would be false.
+            o = (bool)value;
     		
             // One operand and a bool result give a two-argument invoker. That is a different
             // closed type from the comparison invokers, so it needs its own reference.
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             // This call names the Invoke shape that takes the single operand after the target.
-            c1.Invoke(null, Cast);
+            invoker.Invoke(null, value);
             // As in the comparison stubs, the single-argument shape is referenced as well.
-            c1.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -110,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -123,9 +123,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -142,12 +142,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CinemachineTouchInputMapper_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -158,9 +158,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -171,9 +171,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -189,12 +189,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CinemachineShot_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -205,9 +205,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -218,9 +218,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -232,12 +232,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CinemachineTrack_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -261,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -280,12 +280,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Cinemachine3rdPersonAim_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -296,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -309,9 +309,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -326,12 +326,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineBlendListCamera_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -342,9 +342,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -355,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -373,12 +373,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineBrain_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -416,12 +416,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineClearShot_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -432,9 +432,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -445,9 +445,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -463,12 +463,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineCollider_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -479,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -492,9 +492,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -506,12 +506,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineConfiner_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -522,9 +522,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -553,12 +553,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineConfiner2D_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -569,9 +569,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -582,9 +582,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -596,12 +596,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineDollyCart_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -612,9 +612,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -625,9 +625,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -639,12 +639,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineExternalCamera_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -655,9 +655,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -668,9 +668,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -682,12 +682,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineFollowZoom_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -698,9 +698,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -711,9 +711,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -729,12 +729,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineFreeLook_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -745,9 +745,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -758,9 +758,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -772,12 +772,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineMixingCamera_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -788,9 +788,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -801,9 +801,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -819,12 +819,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachinePath_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -835,9 +835,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -848,9 +848,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -862,12 +862,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachinePipeline_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -878,9 +878,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left == Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -891,9 +891,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		    bool o;
             o = (Left != Right);
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Left, Right);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, Left, Right);
+            invoker.Invoke(null);
         }
 
 
@@ -909,12 +909,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachinePixelPerfect_op_Implicit()
         {
 		    bool o;
-		    UnityEngine.Object Cast = default(UnityEngine.Object);
-            o = (bool)Cast;
+		    UnityEngine.Object value = default(UnityEngine.Object);
+            o = (bool)value;
     		
-            var c1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            c1.Invoke(null, Cast);
-            c1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
 
