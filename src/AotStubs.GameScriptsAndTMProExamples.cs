@@ -1,6 +1,5 @@
 using System;
 using Unity.VisualScripting;
-using System.Linq.Expressions;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot

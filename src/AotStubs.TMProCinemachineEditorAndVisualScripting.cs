@@ -1,4 +1,3 @@
-#pragma warning disable 1591
 #pragma warning disable 1591, 0612, 0618
 using System;
 using Unity.VisualScripting;

@@ -1,7 +1,4 @@
 using System;
-using System.Linq.Expressions;
-using System.Xml.Serialization;
-using Microsoft.Win32.SafeHandles;
 using UnityEngine;
 using UnityEngine.Scripting;
 using Object = UnityEngine.Object;
