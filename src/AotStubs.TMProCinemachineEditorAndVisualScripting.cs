@@ -768,7 +768,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		/// <summary>
-		/// This is the last trio in the class. A stub added later belongs inside the same partial
+		/// This is the last trio in this file. A stub added later belongs inside the same partial
 		/// class, and it needs [Preserve] on the method, or the stripping note at the top applies
 		/// to it too.
 		/// </summary>

@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         /// <summary>
-        /// Only the conversion stub appears for Button within this class. Its Object-typed body is
+        /// Only the conversion stub appears for Button within this file. Its Object-typed body is
         /// identical to the ones above.
         /// </summary>
         [Preserve]
